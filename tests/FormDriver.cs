@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Calculadora_Lig_Rev_01;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Calculadora_Lig_Rev_01.Tests
+{
+    /// <summary>
+    /// Opens Form1 as Program does and uses its controls as a user would: typing into boxes,
+    /// picking list items and clicking buttons, so the designer's own event wiring runs.
+    /// </summary>
+    public sealed class FormDriver : IDisposable
+    {
+        public readonly Form1 Form;
+
+        public FormDriver()
+        {
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Form = new Form1();
+            Form.Show();
+        }
+
+        public T Get<T>(string field) where T : class =>
+            (T)typeof(Form1).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+
+        public string Text(string field) => Get<Control>(field).Text;
+
+        public string Tab => Get<TabControl>("Tab").SelectedTab.Name;
+
+        public void Type(string box, string text) => Get<TextBox>(box).Text = text;
+
+        public void Choose(string combo, int index) => Get<ComboBox>(combo).SelectedIndex = index;
+
+        /// <summary>Clicks a button and returns the text of each message box it showed, closing them.</summary>
+        public List<string> Click(string button)
+        {
+            List<string> shown = new List<string>();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open != Form).ToList())
+                    {
+                        shown.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(open) ?? open.Text);
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                Get<Button>(button).PerformClick();
+            }
+            return shown;
+        }
+
+        public void Dispose() => Form.Dispose();
+    }
+}
