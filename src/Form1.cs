@@ -364,11 +364,10 @@ namespace Calculadora_Lig_Rev_01
                 // 500, h = 200, tw = 6.3 and A = 50 give 500·1260/(50·100) = 126.
                 relatorio_fsd_alma.Text = (Math.Abs(double.Parse(nsd_box.Text) * double.Parse(h_label.Text) * double.Parse(tw_label.Text) / ((double.Parse(area_perfil_label.Text)) * 100))).ToString("F");
                 relatorio_fsd_cisa_alma.Text = Math.Abs(double.Parse(vy_box.Text)).ToString("F");
-                // Flange force is the axial share from bf·tf over the area, plus Mx·1000/d as a
-                // force couple across the depth. Mx is not passed through Abs, so a negative
-                // moment lowers the result. For example, N = 500, bf = 150, tf = 10, A = 50, Mx =
-                // 20 and d = 200 give 150 + 100 = 250.
-                relatorio_fsd_mesa.Text = ((Math.Abs(double.Parse(nsd_box.Text))) * (double.Parse(bf_label.Text)) * (double.Parse(tf_label.Text)) / (100 * (double.Parse(area_perfil_label.Text))) + double.Parse(mx_box.Text) * 1000 / (double.Parse(d_label.Text))).ToString("f");
+                // Flange force is the axial share from bf·tf over the area, plus |Mx|·1000/d as a
+                // force couple across the depth. For example, N = 500, bf = 150, tf = 10, A = 50,
+                // Mx = ±20 and d = 200 give 150 + 100 = 250.
+                relatorio_fsd_mesa.Text = ((Math.Abs(double.Parse(nsd_box.Text))) * (double.Parse(bf_label.Text)) * (double.Parse(tf_label.Text)) / (100 * (double.Parse(area_perfil_label.Text))) + Math.Abs(double.Parse(mx_box.Text)) * 1000 / (double.Parse(d_label.Text))).ToString("f");
                 // Vx and My are split equally between the two flanges, so each flange plate takes
                 // half.
                 relatorio_fsd_cisa_mesa.Text = ((0.5) * (Math.Abs(double.Parse(vx_box.Text)))).ToString("F");

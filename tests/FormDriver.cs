@@ -57,6 +57,20 @@ namespace Calculadora_Lig_Rev_01.Tests
             return shown;
         }
 
+        /// <summary>Iniciar, then on Dados: Perfil W, the size at <paramref name="bitola"/> and the loads, then Proximo.</summary>
+        public List<string> Dados(int bitola, string nsd, string vx, string vy, string mx, string my)
+        {
+            Click("iniciar_botao");
+            Choose("perfil_box", 0);
+            Choose("bitola_box", bitola);
+            Type("nsd_box", nsd);
+            Type("vx_box", vx);
+            Type("vy_box", vy);
+            Type("mx_box", mx);
+            Type("my_box", my);
+            return Click("proximo01");
+        }
+
         public void Dispose() => Form.Dispose();
     }
 }
