@@ -52,9 +52,9 @@ namespace Calculadora_Lig_Rev_01
                 float t = float.Parse(espesstala_box.Text);
                 float d = float.Parse(dia_box.Text);
 
-                // The hole widening depends on the nominal diameter band: below 24, exactly 27,
-                // above 30; other diameters keep d unchanged.
-                if (d < 24)
+                // The hole widening depends on the nominal diameter band: 24 or less, 27, 30 or
+                // more; each diameter is widened once, by its own band.
+                if (d <= 24)
                 {
 
                     switch (tipofuro_box.SelectedIndex)
@@ -79,9 +79,7 @@ namespace Calculadora_Lig_Rev_01
 
                 }
 
-                // Runs after the first block, so a d already widened below 24 can land on 27 or
-                // above 30 and be changed again here or in the next block.
-                if (d == 27)
+                else if (d == 27)
                 {
 
                     switch (tipofuro_box.SelectedIndex)
@@ -105,7 +103,7 @@ namespace Calculadora_Lig_Rev_01
                 }
 
 
-                if (d > 30)
+                else if (d >= 30)
                 {
 
                     switch (tipofuro_box.SelectedIndex)

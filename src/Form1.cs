@@ -391,7 +391,7 @@ namespace Calculadora_Lig_Rev_01
                     // FromFile throws if the sketch file is missing from the figuras folder next
                     // to the executable, and this handler does not catch it.
                     imagem_ex.Image =
-                      System.Drawing.Image.FromFile(PastaArquivo + "figuras\\exemplo01.jpg");
+                      System.Drawing.Image.FromFile(PastaArquivo + "figuras/exemplo01.jpg");
                     // Bolt counts for the fixed web layouts are set directly here, not calculated
                     // from the loads.
                     Qtd_paraf_alma.Text = (14).ToString();
@@ -406,7 +406,7 @@ namespace Calculadora_Lig_Rev_01
                     break;
                 case 1:
                     imagem_ex.Image =
-                      System.Drawing.Image.FromFile(PastaArquivo + "figuras\\exemplo02.jpg");
+                      System.Drawing.Image.FromFile(PastaArquivo + "figuras/exemplo02.jpg");
                     Qtd_paraf_alma.Text = (10).ToString();
                     qtd_espass[1] = 2;
                    
@@ -417,7 +417,7 @@ namespace Calculadora_Lig_Rev_01
                     break;
                 case 2:
                     imagem_ex.Image =
-                      System.Drawing.Image.FromFile(PastaArquivo + "figuras\\exemplo03.jpg");
+                      System.Drawing.Image.FromFile(PastaArquivo + "figuras/exemplo03.jpg");
                     Qtd_paraf_alma.Text = (12).ToString();
                     qtd_espass[2] = 4;
                     
@@ -428,7 +428,7 @@ namespace Calculadora_Lig_Rev_01
                     break;
                 case 3:
                     imagem_ex.Image =
-                     System.Drawing.Image.FromFile(PastaArquivo + "figuras\\exemplo04.jpg");
+                     System.Drawing.Image.FromFile(PastaArquivo + "figuras/exemplo04.jpg");
                     Qtd_paraf_alma.Text = (28).ToString();
                     qtd_espass[3] = 6;
                     
@@ -446,7 +446,7 @@ namespace Calculadora_Lig_Rev_01
                    
 
                     imagem_ex.Image =
-                     System.Drawing.Image.FromFile(PastaArquivo + "figuras\\exemplo05.jpg");
+                     System.Drawing.Image.FromFile(PastaArquivo + "figuras/exemplo05.jpg");
                     Mw_label.Visible = true;
                     Nw_Label.Visible = true;
                     Mw_box.Visible = true;

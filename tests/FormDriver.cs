@@ -19,6 +19,15 @@ namespace Calculadora_Lig_Rev_01.Tests
     {
         public readonly Form1 Form;
 
+        static FormDriver()
+        {
+            // The program joins its folder straight to "figuras/...", as its own domain's folder ends
+            // in a separator; under Mono the test runner's domain gets one that doesn't.
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            if (!folder.EndsWith("/") && !folder.EndsWith("\\"))
+                ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AppDomain.CurrentDomain)).ApplicationBase = folder + "/";
+        }
+
         public FormDriver()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
@@ -37,6 +46,18 @@ namespace Calculadora_Lig_Rev_01.Tests
 
         public void Choose(string combo, int index) => Get<ComboBox>(combo).SelectedIndex = index;
 
+        /// <summary>Types each string into its box and picks each number as its list's index.</summary>
+        public void Fill(params (string control, object value)[] entries)
+        {
+            foreach ((string control, object value) in entries)
+            {
+                if (value is int index)
+                    Choose(control, index);
+                else
+                    Type(control, (string)value);
+            }
+        }
+
         /// <summary>Clicks a button and returns the text of each message box it showed, closing them.</summary>
         public List<string> Click(string button)
         {
@@ -45,7 +66,7 @@ namespace Calculadora_Lig_Rev_01.Tests
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open != Form).ToList())
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => !(open is Form1)).ToList())
                     {
                         shown.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(open) ?? open.Text);
                         open.Close();
@@ -71,6 +92,10 @@ namespace Calculadora_Lig_Rev_01.Tests
             return Click("proximo01");
         }
 
-        public void Dispose() => Form.Dispose();
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+        }
     }
 }
