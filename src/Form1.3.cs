@@ -33,12 +33,11 @@ namespace Calculadora_Lig_Rev_01
                 float Sc_m = 0;
                 float dhole_m = Single.Parse(Dimet_paraf_Mesa.Text);
                  
-                // These three checks run one after another on the already adjusted diameter, so a
-                // value changed by one block can still match a later block. Moving them around
-                // changes the resulting hole size.
-                if (dhole_m < 24)
+                // The hole widening depends on the nominal diameter band: 24 or less, 27, 30 or
+                // more; each diameter is widened once, by its own band.
+                if (dhole_m <= 24)
                 {
-                    switch(tipofuro_box.SelectedIndex)
+                    switch(TipoFuro_mesa.SelectedIndex)
                     {
                         case 0: dhole_m = dhole_m + 1.5f; break;
                         case 1: dhole_m = dhole_m + 5f; break;
@@ -46,11 +45,9 @@ namespace Calculadora_Lig_Rev_01
                     }
                 }
 
-                // Only a diameter of exactly 27 gets fixed hole sizes here. Values from 24 up to
-                // 30, other than 27, pass through unchanged.
-                if (dhole_m == 27)
+                else if (dhole_m == 27)
                 {
-                    switch (tipofuro_box.SelectedIndex)
+                    switch (TipoFuro_mesa.SelectedIndex)
                     {
                         case 0: dhole_m = 28.5f; break;
                         case 1: dhole_m = 33f; break;
@@ -58,9 +55,9 @@ namespace Calculadora_Lig_Rev_01
                     }
                 }
 
-                if (dhole_m > 30)
+                else if (dhole_m >= 30)
                 {
-                    switch (tipofuro_box.SelectedIndex)
+                    switch (TipoFuro_mesa.SelectedIndex)
                     {
                         case 0: dhole_m = dhole_m + 1.5f; break;
                         case 1: dhole_m = dhole_m + 8f; break;
@@ -275,7 +272,7 @@ namespace Calculadora_Lig_Rev_01
 
                 // Verificação de parafuso em cisalhamento simples
 
-                switch (classeparaf_box.SelectedIndex)
+                switch (Classe_paraf_mesa.SelectedIndex)
                 {
                     // Unmatched indices leave fuh at 0 and the defaults A = 0.35 and B = 0. The
                     // resistances then come out as zero and the usage divisions produce infinity
@@ -292,7 +289,7 @@ namespace Calculadora_Lig_Rev_01
                     case 2: A = 0.2; break;
                 }
 
-                switch (tipofuro_box.SelectedIndex)
+                switch (TipoFuro_mesa.SelectedIndex)
                 {
                     case 0: B = 1; break;
                     case 1: B = 0.85; break;
@@ -333,8 +330,6 @@ namespace Calculadora_Lig_Rev_01
 
                 if (TipoFuro_mesa.SelectedIndex != 2)
                 {
-                    // When deflim is not at index 0, rup_tala_mesa keeps its previous text. The
-                    // usage ratio below then uses that old value.
                     if (deflim_mesa.SelectedIndex == 0)
                     {
                         // The comparison divides by 1.35 while the displayed value divides by
@@ -347,6 +342,17 @@ namespace Calculadora_Lig_Rev_01
                         else
                         { 
                             rup_tala_mesa.Text = (2.4f * dhole_m * espess_m * fu / 1350).ToString("f");
+                        }
+                    }
+                    else
+                    {
+                        if ((1.5f * eh * espess_m * fu / 1.35) <= (3f * dhole_m * espess_m * fu / 1.35))
+                        {
+                            rup_tala_mesa.Text = (1.5f * eh * espess_m * fu / 1350).ToString("f");
+                        }
+                        else
+                        {
+                            rup_tala_mesa.Text = (3f * dhole_m * espess_m * fu / 1350).ToString("f");
                         }
                     }
                   
