@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Calculadora_Lig_Rev_01;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 

@@ -10,7 +10,7 @@ namespace Calculadora_Lig_Rev_01.Tests
         static readonly string[] Results = { "relatorio_frd_alma", "relatorio_frd_cisa_alma", "relatorio_mrd_alma", "relatorio_msd_alma", "aprov_axial_alma", "aprov_cort_alma", "aprov_m_alma", "relatorio_solic_cisa", "relatorio_res_cisa", "relatorio_cisa_serv", "rup_tala_alma", "aprov_p_alma_ELU", "aprov_p_alma_ELS", "aprov_p_alma_rasg" };
 
         /// <summary>W 410 x 38,8 with its loads, then a web plate of 8 mm, class 8.8, standard holes, Atrito 0,35, M20 bolts.</summary>
-        static FormDriver WebPlate(int layout)
+        internal static FormDriver WebPlate(int layout)
         {
             FormDriver app = new FormDriver();
             app.Dados(9, "300", "30", "80", "50", "5");

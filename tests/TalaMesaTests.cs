@@ -12,10 +12,7 @@ namespace Calculadora_Lig_Rev_01.Tests
         /// <summary>Dados and Tala Alma done on W 410 x 38,8, then flange plates of 10 mm with inner plates, class 10.9, standard holes, Atrito 0,50, M16 bolts.</summary>
         static FormDriver FlangePlate()
         {
-            FormDriver app = new FormDriver();
-            app.Dados(9, "300", "30", "80", "50", "5");
-            app.Fill(("Layout_box", 0), ("espesstala_box", "8"), ("classeparaf_box", 1), ("tipofuro_box", 0), ("dimens_box", 0), ("coefatrito_alma_box", 0), ("deflim_alma", 0),
-                ("dia_box", "20"), ("gw_box", "70"), ("sw_box", "60"), ("ev_box", "40"), ("eh_box", "40"), ("s1_box", "20"));
+            FormDriver app = TalaAlmaTests.WebPlate(0);
             app.Click("calcular2");
             app.Fill(("TalaInter_mesaBox", 0), ("espess_tala_mesa", "10"), ("Classe_paraf_mesa", 2), ("TipoFuro_mesa", 0), ("dimens_mesa", 0), ("coefatrito_mesa_box", 1), ("deflim_mesa", 0),
                 ("Dimet_paraf_Mesa", "16"), ("mf_box", "2"), ("nf_box", "3"), ("gm_mesa", "50"), ("gm1_box", "60"), ("sm_mesa", "50"), ("sm1_mesa", "20"), ("ev_mesa", "35"), ("eh_mesa", "30"));
