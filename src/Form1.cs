@@ -271,7 +271,7 @@ namespace Calculadora_Lig_Rev_01
             string NomeArquivo = PastaArquivo + "\\Dados_Bitolas.xlsx";
             // The spreadsheet is read again every time a profile type is chosen, so edits to the
             // file take effect without restarting the program.
-            var wb = new XLWorkbook(NomeArquivo); // Abre o arquivo Excel
+            using var wb = new XLWorkbook(NomeArquivo); // Abre o arquivo Excel
             // First throws if there is no sheet named "Planilha1", and this handler does not catch
             // that exception.
             var ws = wb.Worksheets.First(w => w.Name == "Planilha1"); // Referencia para a Planilha1
@@ -385,6 +385,8 @@ namespace Calculadora_Lig_Rev_01
         private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             string PastaArquivo = AppDomain.CurrentDomain.BaseDirectory;
+            // The sketch shown before is released once another takes its place.
+            Image anterior = imagem_ex.Image;
             switch (Layout_box.SelectedIndex)
             {
                 case 0:
@@ -456,6 +458,7 @@ namespace Calculadora_Lig_Rev_01
 
 
             }
+            if (imagem_ex.Image != anterior) anterior?.Dispose();
         }
         private void dimens_box_SelectedIndexChanged(object sender, EventArgs e)
         {
