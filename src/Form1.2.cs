@@ -52,9 +52,10 @@ namespace Calculadora_Lig_Rev_01
                 float t = float.Parse(espesstala_box.Text);
                 float d = float.Parse(dia_box.Text);
 
-                // The hole widening depends on the nominal diameter band: 24 or less, 27, 30 or
-                // more; each diameter is widened once, by its own band.
-                if (d <= 24)
+                // The hole widening depends on the nominal diameter band: the rows for 24 or less
+                // and 30 or more also take the sizes in between, 27 has its own; each diameter is
+                // widened once, by its own band.
+                if (d < 27)
                 {
 
                     switch (tipofuro_box.SelectedIndex)
@@ -103,7 +104,7 @@ namespace Calculadora_Lig_Rev_01
                 }
 
 
-                else if (d >= 30)
+                else if (d > 27)
                 {
 
                     switch (tipofuro_box.SelectedIndex)
@@ -654,7 +655,7 @@ namespace Calculadora_Lig_Rev_01
                         break;
 
                     case 2:
-                        d_paraf = 0.20;
+                        d_paraf = 0.70;
                         break;
 
                 }
@@ -704,9 +705,9 @@ namespace Calculadora_Lig_Rev_01
 
                     if (deflim_alma.SelectedIndex == 0)
                     {
-                        // Edge tearing against bearing: the smaller governs, with 1.20/2.40 or
-                        // 1.50/3.00 depending on the deformation limit option.
-                        if ((1.20 * e * t * fu / 1.35 <= 2.40 * d * t * fu / 1.35))
+                        // Edge tearing against bearing on the nominal bolt diameter: the smaller
+                        // governs, with 1.20/2.40 or 1.50/3.00 depending on the deformation limit.
+                        if ((1.20 * e * t * fu / 1.35 <= 2.40 * d_nominal * t * fu / 1.35))
                         {
                             rup_tala_alma.Text = ((1.20 * e * t * fu) / 1350).ToString("f");
 
@@ -714,20 +715,20 @@ namespace Calculadora_Lig_Rev_01
                         }
                         else
                         {
-                            rup_tala_alma.Text = ((2.40 * d * t * fu) / 1350).ToString("f");
+                            rup_tala_alma.Text = ((2.40 * d_nominal * t * fu) / 1350).ToString("f");
                             aprov_p_alma_rasg.Text = ((float.Parse(relatorio_solic_cisa.Text) * 100) / float.Parse(rup_tala_alma.Text)).ToString("f");
                         }
                     }
                     else
                     {
-                        if ((1.50 * e * t * fu / 1.35 <= 3.00 * d * t * fu / 1.35))
+                        if ((1.50 * e * t * fu / 1.35 <= 3.00 * d_nominal * t * fu / 1.35))
                         {
                             rup_tala_alma.Text = ((1.50 * e * t * fu) / 1350).ToString("f");
                             aprov_p_alma_rasg.Text = ((float.Parse(relatorio_solic_cisa.Text) * 100) / float.Parse(rup_tala_alma.Text)).ToString("f");
                         }
                         else
                         {
-                            rup_tala_alma.Text = ((3.00 * d * t * fu) / 1350).ToString("f");
+                            rup_tala_alma.Text = ((3.00 * d_nominal * t * fu) / 1350).ToString("f");
                             aprov_p_alma_rasg.Text = ((float.Parse(relatorio_solic_cisa.Text) * 100) / float.Parse(rup_tala_alma.Text)).ToString("f");
                         }
                     }
@@ -738,14 +739,14 @@ namespace Calculadora_Lig_Rev_01
                 else
                 {
                     // Hole type 2 uses the lower 1.00/2.00 factors.
-                    if (e * t * fu / 1.35 <= 2.00 * d * t * fu / 1.35)
+                    if (e * t * fu / 1.35 <= 2.00 * d_nominal * t * fu / 1.35)
                     {
                         rup_tala_alma.Text = ((e * t * fu) / 1350d).ToString("f");
                         aprov_p_alma_rasg.Text = ((float.Parse(relatorio_solic_cisa.Text) * 100) / float.Parse(rup_tala_alma.Text)).ToString("f");
                     }
                     else
                     {
-                        rup_tala_alma.Text = ((2.00 * d * t * fu) / 1350).ToString("f");
+                        rup_tala_alma.Text = ((2.00 * d_nominal * t * fu) / 1350).ToString("f");
                         aprov_p_alma_rasg.Text = ((float.Parse(relatorio_solic_cisa.Text) * 100) / float.Parse(rup_tala_alma.Text)).ToString("f");
                     }
                 }

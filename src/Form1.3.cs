@@ -33,9 +33,10 @@ namespace Calculadora_Lig_Rev_01
                 float Sc_m = 0;
                 float dhole_m = Single.Parse(Dimet_paraf_Mesa.Text);
                  
-                // The hole widening depends on the nominal diameter band: 24 or less, 27, 30 or
-                // more; each diameter is widened once, by its own band.
-                if (dhole_m <= 24)
+                // The hole widening depends on the nominal diameter band: the rows for 24 or less
+                // and 30 or more also take the sizes in between, 27 has its own; each diameter is
+                // widened once, by its own band.
+                if (dhole_m < 27)
                 {
                     switch(TipoFuro_mesa.SelectedIndex)
                     {
@@ -55,7 +56,7 @@ namespace Calculadora_Lig_Rev_01
                     }
                 }
 
-                else if (dhole_m >= 30)
+                else if (dhole_m > 27)
                 {
                     switch (TipoFuro_mesa.SelectedIndex)
                     {
@@ -335,37 +336,37 @@ namespace Calculadora_Lig_Rev_01
                         // The comparison divides by 1.35 while the displayed value divides by
                         // 1350. Both sides share the same divisor, so the choice of branch is
                         // unaffected.
-                        if ((1.2f * eh * espess_m * fu /1.35) <= (2.4f * dhole_m * espess_m * fu / 1.35))
+                        if ((1.2f * eh * espess_m * fu /1.35) <= (2.4f * db * espess_m * fu / 1.35))
                         {
                             rup_tala_mesa.Text = (1.2f * eh * espess_m * fu / 1350).ToString("f");
                         }
                         else
                         { 
-                            rup_tala_mesa.Text = (2.4f * dhole_m * espess_m * fu / 1350).ToString("f");
+                            rup_tala_mesa.Text = (2.4f * db * espess_m * fu / 1350).ToString("f");
                         }
                     }
                     else
                     {
-                        if ((1.5f * eh * espess_m * fu / 1.35) <= (3f * dhole_m * espess_m * fu / 1.35))
+                        if ((1.5f * eh * espess_m * fu / 1.35) <= (3f * db * espess_m * fu / 1.35))
                         {
                             rup_tala_mesa.Text = (1.5f * eh * espess_m * fu / 1350).ToString("f");
                         }
                         else
                         {
-                            rup_tala_mesa.Text = (3f * dhole_m * espess_m * fu / 1350).ToString("f");
+                            rup_tala_mesa.Text = (3f * db * espess_m * fu / 1350).ToString("f");
                         }
                     }
                   
                 }
                 else
                 {
-                    if ((eh * espess_m * fu / 1.35) <= (2*dhole_m * espess_m * fu / 1.35))
+                    if ((eh * espess_m * fu / 1.35) <= (2*db * espess_m * fu / 1.35))
                     {
                         rup_tala_mesa.Text = (eh * espess_m * fu / 1350).ToString("f");
                     }
                     else 
                     {
-                        rup_tala_mesa.Text = (2f * dhole_m * espess_m * fu / 1350).ToString("f");
+                        rup_tala_mesa.Text = (2f * db * espess_m * fu / 1350).ToString("f");
                     }
                 }
 

@@ -104,17 +104,21 @@ namespace Calculadora_Lig_Rev_01.Tests
         }
 
         [Fact]
-        public void Each_bolt_diameter_is_widened_once_by_its_band()
+        public void Each_bolt_diameter_is_widened_once_by_its_band_and_bears_on_its_nominal_size()
         {
-            // With a wide edge distance the bearing limit governs: 2,40 d t fu / 1350, or 2,00 for
-            // "Muito Alongado", with the hole size d (50, 27, 25.5, 33 and 31.5 mm here).
+            // The net section, (k - 5 holes + s²/g) t, or (k - 4 holes + s²/2g) t for the small
+            // ones, governs the axial resistance with the hole sizes 50, 27, 25.5, 30, 33, 29.5
+            // and 31.5 mm here. With a wide edge distance the bearing limit 2,40 d t fu / 1350,
+            // or 2,00 for "Muito Alongado", governs with the bolt's own d, and the slip
+            // resistance takes 0,70 for "Muito Alongado".
             using FormDriver app = WebPlate(0);
             app.Type("eh_box", "200");
-            foreach ((string bolt, int hole, string bearing) in new[] { ("20", 2, "266.67"), ("22", 1, "172.80"), ("24", 0, "163.20"), ("27", 1, "211.20"), ("30", 0, "201.60") })
+            foreach ((string bolt, int hole, string net, string bearing, string slip) in new[] { ("20", 2, "860.95", "106.67", "45.10"), ("22", 1, "1474.29", "140.80", "66.26"), ("24", 0, "1513.14", "153.60", "92.77"),
+                ("25", 1, "1394.29", "160.00", "85.57"), ("27", 1, "1314.29", "172.80", "99.80"), ("28", 0, "1407.62", "179.20", "126.27"), ("30", 0, "1354.29", "192.00", "144.96") })
             {
                 app.Fill(("dia_box", bolt), ("tipofuro_box", hole));
                 app.Click("calcular2");
-                Assert.Equal(bearing, app.Text("rup_tala_alma"));
+                Assert.Equal(new[] { net, bearing, slip }, new[] { "relatorio_frd_alma", "rup_tala_alma", "relatorio_res_cisa" }.Select(app.Text));
                 app.Get<TabControl>("Tab").SelectTab(2);
             }
         }

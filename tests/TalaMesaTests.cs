@@ -99,17 +99,19 @@ namespace Calculadora_Lig_Rev_01.Tests
         }
 
         [Fact]
-        public void Each_bolt_diameter_is_widened_once_by_its_band()
+        public void Each_bolt_diameter_is_widened_once_by_its_band_and_bears_on_its_nominal_size()
         {
-            // With a wide edge distance the bearing limit 2,40 d t fu / 1350 governs, with the
-            // hole size d (27, 25.5, 33 and 31.5 mm here).
+            // The net section (Wgross - Mf holes) t fu / 1350 governs the axial resistance with
+            // the hole sizes 27, 25.5, 26.5, 33, 36 and 31.5 mm here. With a wide edge distance
+            // the bearing limit 2,40 d t fu / 1350 governs with the bolt's own d.
             using FormDriver app = FlangePlate();
             app.Type("eh_mesa", "200");
-            foreach ((string bolt, int hole, string bearing) in new[] { ("22", 1, "216.00"), ("24", 0, "204.00"), ("27", 1, "264.00"), ("30", 0, "252.00") })
+            foreach ((string bolt, int hole, string net, string bearing) in new[] { ("22", 1, "1120.00", "176.00"), ("24", 0, "1130.00", "192.00"), ("25", 0, "1123.33", "200.00"),
+                ("27", 1, "1080.00", "216.00"), ("28", 1, "1060.00", "224.00"), ("30", 0, "1090.00", "240.00") })
             {
                 app.Fill(("Dimet_paraf_Mesa", bolt), ("TipoFuro_mesa", hole));
                 app.Click("calcular03");
-                Assert.Equal(bearing, app.Text("rup_tala_mesa"));
+                Assert.Equal(new[] { net, bearing }, new[] { "relatorio_frd_mesa", "rup_tala_mesa" }.Select(app.Text));
                 app.Get<TabControl>("Tab").SelectTab(3);
             }
         }
