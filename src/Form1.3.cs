@@ -68,10 +68,13 @@ namespace Calculadora_Lig_Rev_01
                 
                 float Mf = Single.Parse(mf_box.Text);
                 
-                // This only warns. The calculation still runs with an odd Mf.
+                // An odd Mf is refused: the bolts across the width are split evenly on both sides of
+                // the web.
                 if(Mf % 2 != 0)
                 {
                     MessageBox.Show("Por motivos geometricos, Mf não pode ser impar!");
+                    verif = false;
+                    return;
                 }
                 float Nf = Single.Parse(nf_box.Text);
      
@@ -225,10 +228,11 @@ namespace Calculadora_Lig_Rev_01
                     }
 
                    
-                    // The term b²·t/4 is the plastic modulus of each strip. Dividing by 4400000 =
-                    // 4·1.10·1e6 gives kN·m. For example, Wnet=treco=300, t=10, fy=250 gives
-                    // (90000+90000)*10*250/4400000 ≈ 102.27.
-                    relatorio_mrd_mesa.Text = ((Math.Pow(Wnet,2) + Math.Pow(treco,2)) * Single.Parse(espess_tala_mesa.Text) * fy / 4400000).ToString("f");
+                    // The term b²·t/4 is the plastic modulus of each strip, the outer plate and
+                    // the two inner ones. Dividing by 4400000 = 4·1.10·1e6 gives kN·m. For
+                    // example, Wnet=treco=300, t=10, fy=250 gives (90000+2*90000)*10*250/4400000
+                    // ≈ 153.41.
+                    relatorio_mrd_mesa.Text = ((Math.Pow(Wnet,2) + 2 * Math.Pow(treco,2)) * Single.Parse(espess_tala_mesa.Text) * fy / 4400000).ToString("f");
                     // This reparses the text just written, so the result is rounded to the "f"
                     // format (two decimals) before the ratio is taken.
                     aprov_m_mesa.Text = ((Single.Parse(relatorio_msd_mesa.Text) * 100) / Single.Parse(relatorio_mrd_mesa.Text)).ToString("f");

@@ -49,7 +49,7 @@ namespace Calculadora_Lig_Rev_01.Tests
             Assert.Empty(app.Click("calcular03"));
 
             Assert.Equal("relatorio", app.Tab);
-            Assert.Equal(new[] { "6", "1183.33", "710.00", "26.89", "16.80", "2.11", "9.30", "88.91", "73.63", "52.13", "120.00", "120.75", "170.55", "74.09" }, Results.Select(app.Text));
+            Assert.Equal(new[] { "6", "1183.33", "710.00", "40.33", "16.80", "2.11", "6.20", "88.91", "73.63", "52.13", "120.00", "120.75", "170.55", "74.09" }, Results.Select(app.Text));
         }
 
         [Fact]
@@ -65,15 +65,14 @@ namespace Calculadora_Lig_Rev_01.Tests
         }
 
         [Fact]
-        public void An_odd_mf_is_warned_about_and_still_checked()
+        public void An_odd_mf_is_refused()
         {
             using FormDriver app = FlangePlate();
             app.Fill(("mf_box", "3"), ("gm_mesa", "25"), ("gm1_box", "30"));
 
             Assert.Equal(new[] { "Por motivos geometricos, Mf não pode ser impar!" }, app.Click("calcular03"));
 
-            Assert.Equal("relatorio", app.Tab);
-            Assert.Equal(new[] { "9", "1075.00", "645.00", "24.86", "18.49", "2.33", "10.06", "65.00", "73.63", "52.13", "120.00", "88.28", "124.69", "54.17" }, Results.Select(app.Text));
+            Assert.Equal("tala_mesa", app.Tab);
         }
 
         [Fact]
