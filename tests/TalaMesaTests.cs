@@ -68,7 +68,7 @@ namespace Calculadora_Lig_Rev_01.Tests
         public void An_odd_mf_is_refused()
         {
             using FormDriver app = FlangePlate();
-            app.Fill(("mf_box", "3"), ("gm_mesa", "25"), ("gm1_box", "30"));
+            app.Type("mf_box", "3");
 
             Assert.Equal(new[] { "Por motivos geometricos, Mf não pode ser impar!" }, app.Click("calcular03"));
 
