@@ -277,7 +277,7 @@ public partial class Form1 : Form
         this.sm_mesa.Size = new System.Drawing.Size(93, 23);
         this.sm_mesa.TabIndex = 10;
         this.toolTip1.SetToolTip(this.sm_mesa, "Distancia entre parafusos, perpendicular a ligação");
-        this.sm_mesa.TextChanged += new System.EventHandler(this.g_mesa_TextChanged_1);
+        this.sm_mesa.TextChanged += new System.EventHandler(this.sm_mesa_TextChanged);
         // 
         // sm1_mesa
         // 
@@ -296,7 +296,7 @@ public partial class Form1 : Form
         this.ev_mesa.Size = new System.Drawing.Size(93, 23);
         this.ev_mesa.TabIndex = 9;
         this.toolTip1.SetToolTip(this.ev_mesa, "Distancia entre a borda e o parafuso, paralelo a ligação");
-        this.ev_mesa.TextChanged += new System.EventHandler(this.ev_mesa_TextChanged_1);
+        this.ev_mesa.TextChanged += new System.EventHandler(this.ev_mesa_TextChanged);
         // 
         // eh_mesa
         // 
@@ -306,7 +306,7 @@ public partial class Form1 : Form
         this.eh_mesa.Size = new System.Drawing.Size(93, 23);
         this.eh_mesa.TabIndex = 12;
         this.toolTip1.SetToolTip(this.eh_mesa, "Distancia entre a borda e parafuso, perpendicular a ligação");
-        this.eh_mesa.TextChanged += new System.EventHandler(this.eh_mesa_TextChanged_1);
+        this.eh_mesa.TextChanged += new System.EventHandler(this.eh_mesa_TextChanged);
         // 
         // gm_mesa
         // 
@@ -316,7 +316,7 @@ public partial class Form1 : Form
         this.gm_mesa.Size = new System.Drawing.Size(93, 23);
         this.gm_mesa.TabIndex = 7;
         this.toolTip1.SetToolTip(this.gm_mesa, "Distancia entre parafusos paralela a ligação\r\n");
-        this.gm_mesa.TextChanged += new System.EventHandler(this.s_mesa_TextChanged_1);
+        this.gm_mesa.TextChanged += new System.EventHandler(this.gm_mesa_TextChanged);
         // 
         // Dimet_paraf_Mesa
         // 
@@ -335,7 +335,7 @@ public partial class Form1 : Form
         this.sw_box.Size = new System.Drawing.Size(93, 23);
         this.sw_box.TabIndex = 10;
         this.toolTip1.SetToolTip(this.sw_box, "Distancia entre parafusos, perpendicular a ligação");
-        this.sw_box.TextChanged += new System.EventHandler(this.g_box_TextChanged);
+        this.sw_box.TextChanged += new System.EventHandler(this.sw_box_TextChanged);
         // 
         // s1_box
         // 
@@ -375,7 +375,7 @@ public partial class Form1 : Form
         this.Nw_box.Text = "0";
         this.toolTip1.SetToolTip(this.Nw_box, "Numero de parafusos ortogonais a ligação");
         this.Nw_box.Visible = false;
-        this.Nw_box.TextChanged += new System.EventHandler(this.s_box_TextChanged);
+        this.Nw_box.TextChanged += new System.EventHandler(this.gw_box_TextChanged);
         // 
         // gw_box
         // 
@@ -385,7 +385,7 @@ public partial class Form1 : Form
         this.gw_box.Size = new System.Drawing.Size(92, 23);
         this.gw_box.TabIndex = 8;
         this.toolTip1.SetToolTip(this.gw_box, "Distancia entre parafusos paralela a ligação\r\n");
-        this.gw_box.TextChanged += new System.EventHandler(this.s_box_TextChanged);
+        this.gw_box.TextChanged += new System.EventHandler(this.gw_box_TextChanged);
         // 
         // dia_box
         // 
@@ -691,7 +691,7 @@ public partial class Form1 : Form
         this.Layout_box.Name = "Layout_box";
         this.Layout_box.Size = new System.Drawing.Size(204, 23);
         this.Layout_box.TabIndex = 1;
-        this.Layout_box.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged_1);
+        this.Layout_box.SelectedIndexChanged += new System.EventHandler(this.Layout_box_SelectedIndexChanged);
         // 
         // exc_box
         // 
@@ -744,7 +744,7 @@ public partial class Form1 : Form
         this.calcular2.TabIndex = 16;
         this.calcular2.Text = "Proximo";
         this.calcular2.UseVisualStyleBackColor = true;
-        this.calcular2.Click += new System.EventHandler(this.button1_Click);
+        this.calcular2.Click += new System.EventHandler(this.calcular2_Click);
         // 
         // Tab
         // 
@@ -1314,7 +1314,7 @@ public partial class Form1 : Form
         this.nf_box.PlaceholderText = "mm";
         this.nf_box.Size = new System.Drawing.Size(93, 23);
         this.nf_box.TabIndex = 15;
-        this.nf_box.TextChanged += new System.EventHandler(this.s_mesa_TextChanged_1);
+        this.nf_box.TextChanged += new System.EventHandler(this.gm_mesa_TextChanged);
         // 
         // label27
         // 
@@ -1332,7 +1332,7 @@ public partial class Form1 : Form
         this.gm1_box.PlaceholderText = "mm";
         this.gm1_box.Size = new System.Drawing.Size(93, 23);
         this.gm1_box.TabIndex = 8;
-        this.gm1_box.TextChanged += new System.EventHandler(this.s_mesa_TextChanged_1);
+        this.gm1_box.TextChanged += new System.EventHandler(this.gm_mesa_TextChanged);
         // 
         // label38
         // 

@@ -11,7 +11,7 @@ namespace Calculadora_Lig_Rev_01
 
         //ALMA
 
-        private void button1_Click(object sender, EventArgs args)
+        private void calcular2_Click(object sender, EventArgs args)
         {
 
 
@@ -784,7 +784,7 @@ namespace Calculadora_Lig_Rev_01
         /// Colours the gw box red when the spacing is under 1.5 times the bolt diameter; parse
         /// failures leave the colour unchanged.
         /// </summary>
-        private void s_box_TextChanged(object sender, EventArgs e)
+        private void gw_box_TextChanged(object sender, EventArgs e)
         {
 
             try
@@ -849,10 +849,9 @@ namespace Calculadora_Lig_Rev_01
         }
 
         /// <summary>
-        /// Despite the handler name, this checks the sw box against the 1.5-diameter spacing
-        /// minimum.
+        /// Checks the sw box against the 1.5-diameter spacing minimum.
         /// </summary>
-        private void g_box_TextChanged(object sender, EventArgs e)
+        private void sw_box_TextChanged(object sender, EventArgs e)
         {
 
             try

@@ -395,7 +395,7 @@ namespace Calculadora_Lig_Rev_01
         #endregion
 
         #region DEMAIS_MéTODOS
-        private void proximo3_Click_1(object sender, EventArgs e)
+        private void proximo3_Click(object sender, EventArgs e)
         {
             if(verif)
             {
@@ -405,7 +405,7 @@ namespace Calculadora_Lig_Rev_01
         #endregion
 
         #region MéTODO-DE-VERIFICAÇÕES
-        private void s_mesa_TextChanged_1(object sender, EventArgs e)
+        private void gm_mesa_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -423,7 +423,7 @@ namespace Calculadora_Lig_Rev_01
             catch { }
         }
 
-        private void ev_mesa_TextChanged_1(object sender, EventArgs e)
+        private void ev_mesa_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -440,7 +440,7 @@ namespace Calculadora_Lig_Rev_01
             catch { }
         }
 
-        private void eh_mesa_TextChanged_1(object sender, EventArgs e)
+        private void eh_mesa_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -456,7 +456,7 @@ namespace Calculadora_Lig_Rev_01
             catch { }
         }
 
-        private void g_mesa_TextChanged_1(object sender, EventArgs e)
+        private void sm_mesa_TextChanged(object sender, EventArgs e)
         {
             try
             {

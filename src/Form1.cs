@@ -382,7 +382,7 @@ namespace Calculadora_Lig_Rev_01
             }
             
         }
-        private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void Layout_box_SelectedIndexChanged(object sender, EventArgs e)
         {
             string PastaArquivo = AppDomain.CurrentDomain.BaseDirectory;
             // The sketch shown before is released once another takes its place.
