@@ -189,7 +189,7 @@ namespace Calculadora_Lig_Rev_01
 
                 // Every hole has the same area, so in the eccentricity formulas below it cancels
                 // and the result is a bolt-count-weighted mean distance.
-                float area_furo_inter = d * d * (float)(3.14) / 4;
+                float area_furo_inter = d * d * 3.14f / 4;
 
                 double excentricidade = 0;
 
@@ -247,7 +247,7 @@ namespace Calculadora_Lig_Rev_01
 
                             area_fe = k / 2 - ev;
 
-                            area_fi = (float)excentricidade - (float)s1 / 2;
+                            area_fi = (float)excentricidade - s1 / 2;
                         }
 
                         else
@@ -261,7 +261,7 @@ namespace Calculadora_Lig_Rev_01
 
                         // Polar moment of the bolt group as a sum of squared distances from the
                         // centroid, in mm²; it is scaled to m² further down.
-                        inter_int_axial = 2 * ((Math.Pow((exc_inter_int - excentricidade - e), 2) + Math.Pow((k / 2 - ev), 2))) + 2 * ((Math.Pow((exc_inter_int - excentricidade - g - e), 2) + Math.Pow((k / 2 - ev - s), 2))) + 2 * ((Math.Pow((excentricidade - (float)s1 / 2), 2) + Math.Pow((k / 2 - ev), 2))) + Math.Pow((excentricidade - (float)s1 / 2), 2);
+                        inter_int_axial = 2 * ((Math.Pow((exc_inter_int - excentricidade - e), 2) + Math.Pow((k / 2 - ev), 2))) + 2 * ((Math.Pow((exc_inter_int - excentricidade - g - e), 2) + Math.Pow((k / 2 - ev - s), 2))) + 2 * ((Math.Pow((excentricidade - s1 / 2), 2) + Math.Pow((k / 2 - ev), 2))) + Math.Pow((excentricidade - s1 / 2), 2);
 
                         break;
 
@@ -337,7 +337,7 @@ namespace Calculadora_Lig_Rev_01
 
                         excentricidade = double.Parse(exc_box.Text);
 
-                        inter_int_axial = 2 * ((Math.Pow((exc_inter_int - excentricidade - e), 2) + Math.Pow((k / 2 - ev), 2))) + 2 * (Math.Pow((k / 2 - ev - s), 2)) + Math.Pow((exc_inter_int - excentricidade - e), 2) + Math.Pow((excentricidade - (float)s1 / 2), 2);
+                        inter_int_axial = 2 * ((Math.Pow((exc_inter_int - excentricidade - e), 2) + Math.Pow((k / 2 - ev), 2))) + 2 * (Math.Pow((k / 2 - ev - s), 2)) + Math.Pow((exc_inter_int - excentricidade - e), 2) + Math.Pow((excentricidade - s1 / 2), 2);
                         break;
 
                     case 3:
@@ -376,7 +376,7 @@ namespace Calculadora_Lig_Rev_01
 
                         excentricidade = double.Parse(exc_box.Text);
 
-                        inter_int_axial = 2 * ((Math.Pow(exc_inter_int - excentricidade - e, 2)) + (Math.Pow(k / 2 - ev, 2))) + 2 * ((Math.Pow(exc_inter_int - excentricidade - e, 2)) + (Math.Pow(k / 2 - ev - 2 * g, 2))) + 2 * ((Math.Pow(exc_inter_int - excentricidade - s - e, 2)) + (Math.Pow(k / 2 - ev - g, 2))) + Math.Pow(exc_inter_int - excentricidade - e - s, 2) + 2 * ((Math.Pow(excentricidade - (float)s1 / 2 - s, 2)) + (Math.Pow(k / 2 - ev, 2))) + 2 * ((Math.Pow(excentricidade - (float)s1 / 2 - s, 2)) + (Math.Pow(k / 2 - ev - 2 * g, 2))) + 2 * ((Math.Pow(excentricidade - (float)s1 / 2, 2)) + (Math.Pow(k / 2 - ev - g, 2))) + (Math.Pow(excentricidade - (float)s1 / 2, 2));
+                        inter_int_axial = 2 * ((Math.Pow(exc_inter_int - excentricidade - e, 2)) + (Math.Pow(k / 2 - ev, 2))) + 2 * ((Math.Pow(exc_inter_int - excentricidade - e, 2)) + (Math.Pow(k / 2 - ev - 2 * g, 2))) + 2 * ((Math.Pow(exc_inter_int - excentricidade - s - e, 2)) + (Math.Pow(k / 2 - ev - g, 2))) + Math.Pow(exc_inter_int - excentricidade - e - s, 2) + 2 * ((Math.Pow(excentricidade - s1 / 2 - s, 2)) + (Math.Pow(k / 2 - ev, 2))) + 2 * ((Math.Pow(excentricidade - s1 / 2 - s, 2)) + (Math.Pow(k / 2 - ev - 2 * g, 2))) + 2 * ((Math.Pow(excentricidade - s1 / 2, 2)) + (Math.Pow(k / 2 - ev - g, 2))) + (Math.Pow(excentricidade - s1 / 2, 2));
                         System.Diagnostics.Debug.WriteLine(area_fe);
 
                         System.Diagnostics.Debug.WriteLine(area_fi);
@@ -667,9 +667,8 @@ namespace Calculadora_Lig_Rev_01
                     // states; the else branch gives plain bolt shear only.
                     double gamma_aa = 2.0f;
 
-                    // The constant equals 0.75 times the full circular area, giving the tensile
-                    // stress area.
-                    Ab = 0.5890486225480862 * (Math.Pow(d_nominal, 2));
+                    // 0.75 times the full circular area gives the tensile stress area.
+                    Ab = 0.75 * Math.PI / 4 * (Math.Pow(d_nominal, 2));
 
                     Msd = 0.7 * Ab * fu_paraf / 1350;
 

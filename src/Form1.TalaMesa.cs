@@ -136,7 +136,7 @@ namespace Calculadora_Lig_Rev_01
                 double C2;
                 float db = Single.Parse(Dimet_paraf_Mesa.Text);
                 // This is π/4·db², the gross bolt area in mm².
-                double Area = 0.7853981633974483 * Math.Pow(db, 2);
+                double Area = Math.PI / 4 * Math.Pow(db, 2);
                 double fuh = 0;
                
                 // Direção em relação ao esforço axial de tração
@@ -303,8 +303,8 @@ namespace Calculadora_Lig_Rev_01
                 
                 if(dimens_mesa.SelectedIndex==0)
                 {
-                    // This constant is 0.75·π/4, so C is 75 % of the gross bolt area.
-                    C = 0.5890486225480862 * Math.Pow(db, 2);
+                    // C is 75 % of the gross bolt area.
+                    C = 0.75 * Math.PI / 4 * Math.Pow(db, 2);
                     C2 = 0.7 * C * fuh / 1350;
                     // Slip resistance uses 1.13 at the ultimate limit state and 0.8 at the service
                     // limit state. Both are divided by 1.2 and scaled by the friction class A, the
