@@ -545,11 +545,11 @@ namespace Calculadora_Lig_Rev_01
 
                 double Nsd_c_m = 0;
 
-                double d_paraf = 0;
+                double Ch = 0;
 
                 double Ab = 0;
 
-                double Msd = 0;
+                double Ftb = 0;
 
                 double fu_paraf = 0;
 
@@ -557,7 +557,7 @@ namespace Calculadora_Lig_Rev_01
 
                 double A_paraf = Math.PI / 4 * Math.Pow(d_nominal, 2);
 
-                double gamma_a = 0.35;
+                double mu = 0.35;
 
                 //Calculado o Msd apresentado na planilha original
                 float Qtd_paraf_cortante = float.Parse(Qtd_paraf_alma.Text) / 2;
@@ -624,19 +624,19 @@ namespace Calculadora_Lig_Rev_01
 
                     case 0:
 
-                        gamma_a = 0.35;
+                        mu = 0.35;
 
                         break;
 
                     case 1:
 
-                        gamma_a = 0.5;
+                        mu = 0.5;
 
                         break;
 
                     case 2:
 
-                        gamma_a = 0.2;
+                        mu = 0.2;
 
                         break;
 
@@ -647,15 +647,15 @@ namespace Calculadora_Lig_Rev_01
                 {
 
                     case 0:
-                        d_paraf = 1;
+                        Ch = 1;
                         break;
 
                     case 1:
-                        d_paraf = 0.85;
+                        Ch = 0.85;
                         break;
 
                     case 2:
-                        d_paraf = 0.70;
+                        Ch = 0.70;
                         break;
 
                 }
@@ -665,16 +665,16 @@ namespace Calculadora_Lig_Rev_01
                 {
                     // This branch gives slip-critical resistances at ultimate and service limit
                     // states; the else branch gives plain bolt shear only.
-                    double gamma_aa = 2.0f;
+                    double Sc = 2.0f;
 
                     // 0.75 times the full circular area gives the tensile stress area.
                     Ab = 0.75 * Math.PI / 4 * (Math.Pow(d_nominal, 2));
 
-                    Msd = 0.7 * Ab * fu_paraf / 1350;
+                    Ftb = 0.7 * Ab * fu_paraf / 1350;
 
-                    relatorio_res_cisa.Text = ((1.13 * gamma_a * d_paraf * Msd * gamma_aa) / 1.2).ToString("f");
+                    relatorio_res_cisa.Text = ((1.13 * mu * Ch * Ftb * Sc) / 1.2).ToString("f");
 
-                    relatorio_cisa_serv.Text = ((0.8 * gamma_a * d_paraf * Msd * gamma_aa) / 1.2).ToString("f");
+                    relatorio_cisa_serv.Text = ((0.8 * mu * Ch * Ftb * Sc) / 1.2).ToString("f");
 
                     aprov_p_alma_ELU.Text = ((float.Parse(relatorio_solic_cisa.Text) * 100) / float.Parse(relatorio_res_cisa.Text)).ToString("f");
 

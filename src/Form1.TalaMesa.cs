@@ -130,13 +130,13 @@ namespace Calculadora_Lig_Rev_01
                 float distFlexaoY = 0;
                 double Iy = 0;
                 float MsdX = 0;
-                double A = 0.35;
-                double B = 0;
-                double C;
-                double C2;
+                double mu = 0.35;
+                double Ch = 0;
+                double Ab;
+                double Ftb;
                 float db = Single.Parse(Dimet_paraf_Mesa.Text);
                 // This is π/4·db², the gross bolt area in mm².
-                double Area = Math.PI / 4 * Math.Pow(db, 2);
+                double A_paraf = Math.PI / 4 * Math.Pow(db, 2);
                 double fuh = 0;
                
                 // Direção em relação ao esforço axial de tração
@@ -253,15 +253,15 @@ namespace Calculadora_Lig_Rev_01
                 // Direção em relação ao esforço Cortante
                 float x = 0;
                 float y = 0;
-                // Ab is half the bolts. Each half-load below (0.5·V, 0.5·My) is shared among the
-                // bolts on one side of the splice.
-                float Ab = Mf * Nf /2;
+                // Qtd_paraf_cortante is half the bolts. Each half-load below (0.5·V, 0.5·My) is
+                // shared among the bolts on one side of the splice.
+                float Qtd_paraf_cortante = Mf * Nf /2;
                 float Ag = Single.Parse(espes_mesa[bitola_box.SelectedIndex + 1]) * Single.Parse(Larg_mesa[bitola_box.SelectedIndex + 1]);
                 float Msd = Single.Parse(exc_box.Text);
                 float V1Sd;
                  
-                V1Sd = (0.5f * Single.Parse(vx_box.Text)) / Ab;
-                MsdX = Single.Parse(relatorio_fsd_mesa.Text) / Ab;
+                V1Sd = (0.5f * Single.Parse(vx_box.Text)) / Qtd_paraf_cortante;
+                MsdX = Single.Parse(relatorio_fsd_mesa.Text) / Qtd_paraf_cortante;
                 // Esforços dentro de cada parafuso
 
 
@@ -279,7 +279,7 @@ namespace Calculadora_Lig_Rev_01
 
                 switch (Classe_paraf_mesa.SelectedIndex)
                 {
-                    // Unmatched indices leave fuh at 0 and the defaults A = 0.35 and B = 0. The
+                    // Unmatched indices leave fuh at 0 and the defaults mu = 0.35 and Ch = 0. The
                     // resistances then come out as zero and the usage divisions produce infinity
                     // or NaN.
                     case 0: fuh = 400; break;
@@ -289,30 +289,30 @@ namespace Calculadora_Lig_Rev_01
 
                 switch (coefatrito_mesa_box.SelectedIndex)
                 {
-                    case 0: A = 0.35; break;
-                    case 1: A = 0.5; break;
-                    case 2: A = 0.2; break;
+                    case 0: mu = 0.35; break;
+                    case 1: mu = 0.5; break;
+                    case 2: mu = 0.2; break;
                 }
 
                 switch (TipoFuro_mesa.SelectedIndex)
                 {
-                    case 0: B = 1; break;
-                    case 1: B = 0.85; break;
-                    case 2: B = 0.2; break;
+                    case 0: Ch = 1; break;
+                    case 1: Ch = 0.85; break;
+                    case 2: Ch = 0.2; break;
                 }
                 
                 if(dimens_mesa.SelectedIndex==0)
                 {
-                    // C is 75 % of the gross bolt area.
-                    C = 0.75 * Math.PI / 4 * Math.Pow(db, 2);
-                    C2 = 0.7 * C * fuh / 1350;
+                    // Ab is 75 % of the gross bolt area.
+                    Ab = 0.75 * Math.PI / 4 * Math.Pow(db, 2);
+                    Ftb = 0.7 * Ab * fuh / 1350;
                     // Slip resistance uses 1.13 at the ultimate limit state and 0.8 at the service
-                    // limit state. Both are divided by 1.2 and scaled by the friction class A, the
-                    // hole factor B and the plane count Sc_m.
-                    relatorio_cisa_ult.Text = (1.13 * A * B * C2 * Sc_m / 1.2).ToString("f");
+                    // limit state. Both are divided by 1.2 and scaled by the friction coefficient mu, the
+                    // hole factor Ch and the plane count Sc_m.
+                    relatorio_cisa_ult.Text = (1.13 * mu * Ch * Ftb * Sc_m / 1.2).ToString("f");
                     aprov_p_mesa_ELU.Text = ((Single.Parse(relatorio_solic_mesa.Text) * 100) / Single.Parse(relatorio_cisa_ult.Text)).ToString("f");
                     
-                    relatorio_mesa_cisa_serv.Text = (0.8 * A * B * C2 * Sc_m / 1.2).ToString("f");
+                    relatorio_mesa_cisa_serv.Text = (0.8 * mu * Ch * Ftb * Sc_m / 1.2).ToString("f");
                     aprov_p_mesa_ELS.Text = ((Single.Parse(relatorio_solic_mesa.Text) * 100) / Single.Parse(relatorio_mesa_cisa_serv.Text)).ToString("f");
                 }
                     else
@@ -320,7 +320,7 @@ namespace Calculadora_Lig_Rev_01
                     
                     // Without friction, only bearing-type bolt shear is checked, and the service
                     // check is marked "N/a".
-                    relatorio_cisa_ult.Text = (Sc_m * (0.4 * Area * fuh) / 1350).ToString("f");
+                    relatorio_cisa_ult.Text = (Sc_m * (0.4 * A_paraf * fuh) / 1350).ToString("f");
                     aprov_p_mesa_ELU.Text = ((Single.Parse(relatorio_solic_mesa.Text) * 100) / Single.Parse(relatorio_cisa_ult.Text)).ToString("f");
 
                     // The text "N/a" is never parsed afterwards, so these fields can hold it
