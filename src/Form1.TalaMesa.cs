@@ -307,8 +307,8 @@ namespace Calculadora_Lig_Rev_01
                     Ab = 0.75 * Math.PI / 4 * Math.Pow(db, 2);
                     Ftb = 0.7 * Ab * fuh / 1350;
                     // Slip resistance uses 1.13 at the ultimate limit state and 0.8 at the service
-                    // limit state. Both are divided by 1.2 and scaled by the friction coefficient mu, the
-                    // hole factor Ch and the plane count Sc_m.
+                    // limit state. Both are divided by 1.2 and scaled by the friction coefficient
+                    // mu, the hole factor Ch and the plane count Sc_m.
                     relatorio_cisa_ult.Text = (1.13 * mu * Ch * Ftb * Sc_m / 1.2).ToString("f");
                     aprov_p_mesa_ELU.Text = ((Single.Parse(relatorio_solic_mesa.Text) * 100) / Single.Parse(relatorio_cisa_ult.Text)).ToString("f");
                     
